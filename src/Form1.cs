@@ -16,6 +16,53 @@ namespace WindowsISODownloader
 {
     public partial class Form1 : Form
     {
+        private string _WinVersion;
+        private string _DownloadType;
+        private string _DropWin7;
+        private string _DropWin8;
+        private string _DropWin10;
+        private string _DropWin10ins;
+        private string _DropWin10dev;
+        private string _DropOffice07;
+        private string _DropOffice10;
+        private string _DropHonolulu;
+        private string _DropNewAdditions;
+        private string _DropText;
+        private string _DropTextLocalised;
+        private string _WhatsNew;
+        private string _Apidp;
+        private bool _EnableButtons;
+        private bool _MSLogin;
+        private bool _IsIdle;
+        private ResourceManager _Rm;
+        private ResourceManager _Rm0;
+        private string _TechBench;
+        private bool _SwitchLanguage;
+        private string _Link2013;
+        private string _DocText;
+        private bool _Reload;
+        private bool _InternetError;
+        private bool _LiveLogin;
+        private ResourceManager _LangDropdown;
+        private string _ProdIDW7;
+        private string _LangIDW7;
+        private int _Colour;
+        private bool _NoAds;
+        private string _ClickOrder;
+        private DataTable _ServiceTable;
+        private DataTable _SystemTable;
+        private string _DellOS;
+        private XmlNodeList _IsoCache;
+        private string _Bootstrap;
+        private string _BootstrapJS;
+        private string _Jquery;
+        private string _Stylecsx;
+        private string _GlobalVersion;
+        private string _FakeAgent;
+        private string _Video;
+        private bool _AdsFree;
+        private string _NewVersion;
+
         public string WinVersion
         {
             get
@@ -618,6 +665,18 @@ namespace WindowsISODownloader
             // InitializeComponent is called last. Its control setup therefore runs after every
             // member above already holds its starting value.
             InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
         }
     }
 }
