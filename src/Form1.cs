@@ -636,9 +636,9 @@ namespace WindowsISODownloader
         /// </summary>
         public Form1()
         {
-            base.Load += Form1_Load;
-            base.Shown += Form1_Shown;
-            base.FormClosing += Form1_FormClosing;
+            Load += Form1_Load;
+            Shown += Form1_Shown;
+            FormClosing += Form1_FormClosing;
             // These string members start as empty strings rather than null, so later concatenation
             // or Length checks on them need no null guard. Members not assigned here (Rm, Rm0,
             // TechBench, ClickOrder and the Drop* texts) stay null until set elsewhere.
